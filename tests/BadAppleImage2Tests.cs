@@ -1,4 +1,3 @@
-using System.Drawing;
 using BadAppleResource2;
 using Xunit;
 
@@ -11,10 +10,7 @@ namespace Tests
     {
       BadAppleImage2 frames = new BadAppleImage2();
       for (int no = 1000; no <= 1999; no++)
-      {
-        Bitmap frame = frames.GetNo(no);
-        Assert.True(frame != null, "no frame " + no);
-      }
+        Assert.True(frames.GetNo(no) != null, "no frame " + no);
     }
 
     [Theory]
