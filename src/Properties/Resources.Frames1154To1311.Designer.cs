@@ -13,8 +13,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1154 {
             get {
-                object a = ResourceManager.GetObject("ba_1154", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1154", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -23,8 +23,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1155 {
             get {
-                object a = ResourceManager.GetObject("ba_1155", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1155", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -33,8 +33,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1156 {
             get {
-                object a = ResourceManager.GetObject("ba_1156", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1156", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -43,8 +43,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1157 {
             get {
-                object a = ResourceManager.GetObject("ba_1157", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1157", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -53,8 +53,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1158 {
             get {
-                object a = ResourceManager.GetObject("ba_1158", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1158", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -63,8 +63,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1159 {
             get {
-                object a = ResourceManager.GetObject("ba_1159", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1159", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -73,8 +73,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1160 {
             get {
-                object a = ResourceManager.GetObject("ba_1160", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1160", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -83,8 +83,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1161 {
             get {
-                object a = ResourceManager.GetObject("ba_1161", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1161", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -93,8 +93,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1162 {
             get {
-                object a = ResourceManager.GetObject("ba_1162", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1162", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -103,8 +103,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1163 {
             get {
-                object a = ResourceManager.GetObject("ba_1163", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1163", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -113,8 +113,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1164 {
             get {
-                object a = ResourceManager.GetObject("ba_1164", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1164", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -123,8 +123,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1165 {
             get {
-                object a = ResourceManager.GetObject("ba_1165", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1165", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -133,8 +133,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1166 {
             get {
-                object a = ResourceManager.GetObject("ba_1166", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1166", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -143,8 +143,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1167 {
             get {
-                object a = ResourceManager.GetObject("ba_1167", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1167", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -153,8 +153,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1168 {
             get {
-                object a = ResourceManager.GetObject("ba_1168", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1168", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -163,8 +163,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1169 {
             get {
-                object a = ResourceManager.GetObject("ba_1169", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1169", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -173,8 +173,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1170 {
             get {
-                object a = ResourceManager.GetObject("ba_1170", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1170", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -183,8 +183,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1171 {
             get {
-                object a = ResourceManager.GetObject("ba_1171", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1171", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -193,8 +193,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1172 {
             get {
-                object a = ResourceManager.GetObject("ba_1172", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1172", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -203,8 +203,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1173 {
             get {
-                object a = ResourceManager.GetObject("ba_1173", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1173", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -213,8 +213,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1174 {
             get {
-                object a = ResourceManager.GetObject("ba_1174", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1174", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -223,8 +223,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1175 {
             get {
-                object a = ResourceManager.GetObject("ba_1175", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1175", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -233,8 +233,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1176 {
             get {
-                object a = ResourceManager.GetObject("ba_1176", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1176", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -243,8 +243,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1177 {
             get {
-                object a = ResourceManager.GetObject("ba_1177", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1177", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -253,8 +253,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1178 {
             get {
-                object a = ResourceManager.GetObject("ba_1178", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1178", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -263,8 +263,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1179 {
             get {
-                object a = ResourceManager.GetObject("ba_1179", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1179", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -273,8 +273,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1180 {
             get {
-                object a = ResourceManager.GetObject("ba_1180", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1180", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -283,8 +283,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1181 {
             get {
-                object a = ResourceManager.GetObject("ba_1181", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1181", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -293,8 +293,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1182 {
             get {
-                object a = ResourceManager.GetObject("ba_1182", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1182", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -303,8 +303,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1183 {
             get {
-                object a = ResourceManager.GetObject("ba_1183", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1183", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -313,8 +313,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1184 {
             get {
-                object a = ResourceManager.GetObject("ba_1184", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1184", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -323,8 +323,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1185 {
             get {
-                object a = ResourceManager.GetObject("ba_1185", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1185", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -333,8 +333,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1186 {
             get {
-                object a = ResourceManager.GetObject("ba_1186", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1186", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -343,8 +343,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1187 {
             get {
-                object a = ResourceManager.GetObject("ba_1187", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1187", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -353,8 +353,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1188 {
             get {
-                object a = ResourceManager.GetObject("ba_1188", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1188", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -363,8 +363,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1189 {
             get {
-                object a = ResourceManager.GetObject("ba_1189", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1189", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -373,8 +373,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1190 {
             get {
-                object a = ResourceManager.GetObject("ba_1190", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1190", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -383,8 +383,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1191 {
             get {
-                object a = ResourceManager.GetObject("ba_1191", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1191", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -393,8 +393,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1192 {
             get {
-                object a = ResourceManager.GetObject("ba_1192", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1192", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -403,8 +403,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1193 {
             get {
-                object a = ResourceManager.GetObject("ba_1193", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1193", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -413,8 +413,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1194 {
             get {
-                object a = ResourceManager.GetObject("ba_1194", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1194", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -423,8 +423,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1195 {
             get {
-                object a = ResourceManager.GetObject("ba_1195", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1195", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -433,8 +433,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1196 {
             get {
-                object a = ResourceManager.GetObject("ba_1196", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1196", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -443,8 +443,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1197 {
             get {
-                object a = ResourceManager.GetObject("ba_1197", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1197", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -453,8 +453,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1198 {
             get {
-                object a = ResourceManager.GetObject("ba_1198", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1198", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -463,8 +463,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1199 {
             get {
-                object a = ResourceManager.GetObject("ba_1199", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1199", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -473,8 +473,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1200 {
             get {
-                object a = ResourceManager.GetObject("ba_1200", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1200", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -483,8 +483,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1201 {
             get {
-                object a = ResourceManager.GetObject("ba_1201", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1201", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -493,8 +493,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1202 {
             get {
-                object a = ResourceManager.GetObject("ba_1202", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1202", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -503,8 +503,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1203 {
             get {
-                object a = ResourceManager.GetObject("ba_1203", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1203", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -513,8 +513,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1204 {
             get {
-                object a = ResourceManager.GetObject("ba_1204", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1204", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -523,8 +523,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1205 {
             get {
-                object a = ResourceManager.GetObject("ba_1205", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1205", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -533,8 +533,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1206 {
             get {
-                object a = ResourceManager.GetObject("ba_1206", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1206", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -543,8 +543,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1207 {
             get {
-                object a = ResourceManager.GetObject("ba_1207", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1207", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -553,8 +553,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1208 {
             get {
-                object a = ResourceManager.GetObject("ba_1208", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1208", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -563,8 +563,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1209 {
             get {
-                object a = ResourceManager.GetObject("ba_1209", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1209", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -573,8 +573,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1210 {
             get {
-                object a = ResourceManager.GetObject("ba_1210", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1210", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -583,8 +583,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1211 {
             get {
-                object a = ResourceManager.GetObject("ba_1211", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1211", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -593,8 +593,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1212 {
             get {
-                object a = ResourceManager.GetObject("ba_1212", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1212", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -603,8 +603,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1213 {
             get {
-                object a = ResourceManager.GetObject("ba_1213", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1213", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -613,8 +613,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1214 {
             get {
-                object a = ResourceManager.GetObject("ba_1214", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1214", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -623,8 +623,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1215 {
             get {
-                object a = ResourceManager.GetObject("ba_1215", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1215", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -633,8 +633,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1216 {
             get {
-                object a = ResourceManager.GetObject("ba_1216", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1216", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -643,8 +643,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1217 {
             get {
-                object a = ResourceManager.GetObject("ba_1217", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1217", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -653,8 +653,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1218 {
             get {
-                object a = ResourceManager.GetObject("ba_1218", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1218", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -663,8 +663,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1219 {
             get {
-                object a = ResourceManager.GetObject("ba_1219", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1219", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -673,8 +673,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1220 {
             get {
-                object a = ResourceManager.GetObject("ba_1220", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1220", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -683,8 +683,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1221 {
             get {
-                object a = ResourceManager.GetObject("ba_1221", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1221", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -693,8 +693,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1222 {
             get {
-                object a = ResourceManager.GetObject("ba_1222", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1222", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -703,8 +703,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1223 {
             get {
-                object a = ResourceManager.GetObject("ba_1223", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1223", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -713,8 +713,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1224 {
             get {
-                object a = ResourceManager.GetObject("ba_1224", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1224", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -723,8 +723,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1225 {
             get {
-                object a = ResourceManager.GetObject("ba_1225", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1225", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -733,8 +733,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1226 {
             get {
-                object a = ResourceManager.GetObject("ba_1226", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1226", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -743,8 +743,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1227 {
             get {
-                object a = ResourceManager.GetObject("ba_1227", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1227", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -753,8 +753,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1228 {
             get {
-                object a = ResourceManager.GetObject("ba_1228", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1228", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -763,8 +763,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1229 {
             get {
-                object a = ResourceManager.GetObject("ba_1229", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1229", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -773,8 +773,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1230 {
             get {
-                object a = ResourceManager.GetObject("ba_1230", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1230", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -783,8 +783,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1231 {
             get {
-                object a = ResourceManager.GetObject("ba_1231", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1231", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -793,8 +793,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1232 {
             get {
-                object a = ResourceManager.GetObject("ba_1232", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1232", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -803,8 +803,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1233 {
             get {
-                object a = ResourceManager.GetObject("ba_1233", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1233", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -813,8 +813,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1234 {
             get {
-                object a = ResourceManager.GetObject("ba_1234", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1234", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -823,8 +823,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1235 {
             get {
-                object a = ResourceManager.GetObject("ba_1235", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1235", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -833,8 +833,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1236 {
             get {
-                object a = ResourceManager.GetObject("ba_1236", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1236", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -843,8 +843,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1237 {
             get {
-                object a = ResourceManager.GetObject("ba_1237", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1237", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -853,8 +853,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1238 {
             get {
-                object a = ResourceManager.GetObject("ba_1238", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1238", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -863,8 +863,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1239 {
             get {
-                object a = ResourceManager.GetObject("ba_1239", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1239", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -873,8 +873,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1240 {
             get {
-                object a = ResourceManager.GetObject("ba_1240", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1240", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -883,8 +883,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1241 {
             get {
-                object a = ResourceManager.GetObject("ba_1241", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1241", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -893,8 +893,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1242 {
             get {
-                object a = ResourceManager.GetObject("ba_1242", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1242", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -903,8 +903,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1243 {
             get {
-                object a = ResourceManager.GetObject("ba_1243", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1243", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -913,8 +913,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1244 {
             get {
-                object a = ResourceManager.GetObject("ba_1244", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1244", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -923,8 +923,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1245 {
             get {
-                object a = ResourceManager.GetObject("ba_1245", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1245", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -933,8 +933,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1246 {
             get {
-                object a = ResourceManager.GetObject("ba_1246", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1246", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -943,8 +943,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1247 {
             get {
-                object a = ResourceManager.GetObject("ba_1247", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1247", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -953,8 +953,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1248 {
             get {
-                object a = ResourceManager.GetObject("ba_1248", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1248", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -963,8 +963,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1249 {
             get {
-                object a = ResourceManager.GetObject("ba_1249", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1249", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -973,8 +973,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1250 {
             get {
-                object a = ResourceManager.GetObject("ba_1250", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1250", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -983,8 +983,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1251 {
             get {
-                object a = ResourceManager.GetObject("ba_1251", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1251", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -993,8 +993,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1252 {
             get {
-                object a = ResourceManager.GetObject("ba_1252", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1252", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1003,8 +1003,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1253 {
             get {
-                object a = ResourceManager.GetObject("ba_1253", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1253", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1013,8 +1013,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1254 {
             get {
-                object a = ResourceManager.GetObject("ba_1254", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1254", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1023,8 +1023,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1255 {
             get {
-                object a = ResourceManager.GetObject("ba_1255", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1255", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1033,8 +1033,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1256 {
             get {
-                object a = ResourceManager.GetObject("ba_1256", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1256", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1043,8 +1043,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1257 {
             get {
-                object a = ResourceManager.GetObject("ba_1257", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1257", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1053,8 +1053,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1258 {
             get {
-                object a = ResourceManager.GetObject("ba_1258", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1258", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1063,8 +1063,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1259 {
             get {
-                object a = ResourceManager.GetObject("ba_1259", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1259", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1073,8 +1073,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1260 {
             get {
-                object a = ResourceManager.GetObject("ba_1260", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1260", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1083,8 +1083,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1261 {
             get {
-                object a = ResourceManager.GetObject("ba_1261", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1261", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1093,8 +1093,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1262 {
             get {
-                object a = ResourceManager.GetObject("ba_1262", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1262", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1103,8 +1103,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1263 {
             get {
-                object a = ResourceManager.GetObject("ba_1263", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1263", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1113,8 +1113,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1264 {
             get {
-                object a = ResourceManager.GetObject("ba_1264", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1264", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1123,8 +1123,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1265 {
             get {
-                object a = ResourceManager.GetObject("ba_1265", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1265", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1133,8 +1133,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1266 {
             get {
-                object a = ResourceManager.GetObject("ba_1266", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1266", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1143,8 +1143,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1267 {
             get {
-                object a = ResourceManager.GetObject("ba_1267", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1267", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1153,8 +1153,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1268 {
             get {
-                object a = ResourceManager.GetObject("ba_1268", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1268", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1163,8 +1163,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1269 {
             get {
-                object a = ResourceManager.GetObject("ba_1269", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1269", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1173,8 +1173,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1270 {
             get {
-                object a = ResourceManager.GetObject("ba_1270", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1270", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1183,8 +1183,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1271 {
             get {
-                object a = ResourceManager.GetObject("ba_1271", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1271", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1193,8 +1193,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1272 {
             get {
-                object a = ResourceManager.GetObject("ba_1272", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1272", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1203,8 +1203,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1273 {
             get {
-                object a = ResourceManager.GetObject("ba_1273", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1273", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1213,8 +1213,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1274 {
             get {
-                object a = ResourceManager.GetObject("ba_1274", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1274", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1223,8 +1223,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1275 {
             get {
-                object a = ResourceManager.GetObject("ba_1275", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1275", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1233,8 +1233,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1276 {
             get {
-                object a = ResourceManager.GetObject("ba_1276", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1276", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1243,8 +1243,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1277 {
             get {
-                object a = ResourceManager.GetObject("ba_1277", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1277", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1253,8 +1253,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1278 {
             get {
-                object a = ResourceManager.GetObject("ba_1278", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1278", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1263,8 +1263,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1279 {
             get {
-                object a = ResourceManager.GetObject("ba_1279", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1279", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1273,8 +1273,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1280 {
             get {
-                object a = ResourceManager.GetObject("ba_1280", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1280", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1283,8 +1283,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1281 {
             get {
-                object a = ResourceManager.GetObject("ba_1281", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1281", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1293,8 +1293,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1282 {
             get {
-                object a = ResourceManager.GetObject("ba_1282", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1282", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1303,8 +1303,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1283 {
             get {
-                object a = ResourceManager.GetObject("ba_1283", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1283", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1313,8 +1313,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1284 {
             get {
-                object a = ResourceManager.GetObject("ba_1284", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1284", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1323,8 +1323,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1285 {
             get {
-                object a = ResourceManager.GetObject("ba_1285", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1285", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1333,8 +1333,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1286 {
             get {
-                object a = ResourceManager.GetObject("ba_1286", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1286", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1343,8 +1343,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1287 {
             get {
-                object a = ResourceManager.GetObject("ba_1287", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1287", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1353,8 +1353,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1288 {
             get {
-                object a = ResourceManager.GetObject("ba_1288", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1288", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1363,8 +1363,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1289 {
             get {
-                object a = ResourceManager.GetObject("ba_1289", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1289", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1373,8 +1373,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1290 {
             get {
-                object a = ResourceManager.GetObject("ba_1290", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1290", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1383,8 +1383,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1291 {
             get {
-                object a = ResourceManager.GetObject("ba_1291", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1291", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1393,8 +1393,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1292 {
             get {
-                object a = ResourceManager.GetObject("ba_1292", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1292", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1403,8 +1403,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1293 {
             get {
-                object a = ResourceManager.GetObject("ba_1293", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1293", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1413,8 +1413,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1294 {
             get {
-                object a = ResourceManager.GetObject("ba_1294", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1294", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1423,8 +1423,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1295 {
             get {
-                object a = ResourceManager.GetObject("ba_1295", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1295", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1433,8 +1433,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1296 {
             get {
-                object a = ResourceManager.GetObject("ba_1296", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1296", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1443,8 +1443,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1297 {
             get {
-                object a = ResourceManager.GetObject("ba_1297", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1297", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1453,8 +1453,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1298 {
             get {
-                object a = ResourceManager.GetObject("ba_1298", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1298", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1463,8 +1463,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1299 {
             get {
-                object a = ResourceManager.GetObject("ba_1299", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1299", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1473,8 +1473,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1300 {
             get {
-                object a = ResourceManager.GetObject("ba_1300", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1300", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1483,8 +1483,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1301 {
             get {
-                object a = ResourceManager.GetObject("ba_1301", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1301", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1493,8 +1493,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1302 {
             get {
-                object a = ResourceManager.GetObject("ba_1302", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1302", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1503,8 +1503,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1303 {
             get {
-                object a = ResourceManager.GetObject("ba_1303", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1303", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1513,8 +1513,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1304 {
             get {
-                object a = ResourceManager.GetObject("ba_1304", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1304", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1523,8 +1523,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1305 {
             get {
-                object a = ResourceManager.GetObject("ba_1305", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1305", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1533,8 +1533,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1306 {
             get {
-                object a = ResourceManager.GetObject("ba_1306", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1306", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1543,8 +1543,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1307 {
             get {
-                object a = ResourceManager.GetObject("ba_1307", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1307", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1553,8 +1553,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1308 {
             get {
-                object a = ResourceManager.GetObject("ba_1308", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1308", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1563,8 +1563,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1309 {
             get {
-                object a = ResourceManager.GetObject("ba_1309", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1309", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1573,8 +1573,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1310 {
             get {
-                object a = ResourceManager.GetObject("ba_1310", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1310", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
         
@@ -1583,8 +1583,8 @@ namespace BadAppleResource2.Properties {
         /// </summary>
         internal static System.Drawing.Bitmap ba_1311 {
             get {
-                object a = ResourceManager.GetObject("ba_1311", resourceCulture);
-                return ((System.Drawing.Bitmap)(a));
+                object obj = ResourceManager.GetObject("ba_1311", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
     }
