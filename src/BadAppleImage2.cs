@@ -19,9 +19,8 @@ namespace BadAppleResource2
     public Bitmap GetNo(int No) 
     {
       // Pads to four digits, so frame 7 becomes "ba_0007".
-      string path = string.Format("ba_{0:D4}", No);
       // Returns null when no resource has that name.
-      return (Bitmap)rm.GetObject(path);
+      return (Bitmap)rm.GetObject(string.Format("ba_{0:D4}", No));
     }
   }
 }
